@@ -1,0 +1,7 @@
+namespace ObsaTo
+{
+    public partial class frmDangKiNguoiTimViec
+    {
+        protected ObsaTo.usercontrol.DangKiConTrol.ThongTinDangNhap ThongTinDangNhap1;
+    }
+}
