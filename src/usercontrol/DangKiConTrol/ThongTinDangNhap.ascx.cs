@@ -20,6 +20,7 @@ namespace ObsaTo.usercontrol.DangKiConTrol
             }
 
             ddlstYear.DataSource = Year;
+            ddlstYear.DataBind();
         }
         /// <summary>
         /// Passwords pass only at 6 to 32 characters inclusive; an empty entry fails.
