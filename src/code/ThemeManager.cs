@@ -12,16 +12,14 @@ namespace ObsaTo.code
         public static List<Theme> GetThemes()
         {
             DirectoryInfo ThemeRoot = new DirectoryInfo(HttpContext.Current.Server.MapPath("App_Themes"));
-            DirectoryInfo[] ThemeFolders = ThemeRoot.GetDirectories();
 
             List<Theme> Themes = new List<Theme>();
 
             // Each subfolder name becomes one theme, in whatever order the file system returns
             // them; no folders gives an empty list.
-            foreach (DirectoryInfo ThemeDirectory in ThemeFolders)
+            foreach (DirectoryInfo ThemeDirectory in ThemeRoot.GetDirectories())
             {
-                Theme CurrentTheme = new Theme(ThemeDirectory.Name);
-                Themes.Add(CurrentTheme);
+                Themes.Add(new Theme(ThemeDirectory.Name));
             }
             return Themes;
         }
