@@ -12,14 +12,14 @@ namespace ObsaTo.usercontrol.DangKiConTrol
         {
             // Holds every year from 1900 through the current year inclusive; in 2024 that is 125
             // entries.
-            List<int> Year = new List<int>();
+            List<int> Years = new List<int>();
 
             for (int i = 1900; i <= DateTime.Now.Year; i++)
             {
-                Year.Add(i);
+                Years.Add(i);
             }
 
-            ddlstYear.DataSource = Year;
+            ddlstYear.DataSource = Years;
             ddlstYear.DataBind();
         }
         /// <summary>
